@@ -29,10 +29,10 @@ public class FMSDKImpl : MonoBehaviour
     }
 
     /// <summary>
-    /// Empty body, so clicking does nothing.
+    /// Asks the activity for the user's UUID; the answer goes back to the game from the Java side.
     /// </summary>
     public void GetUserUUIDClick() {
-    
+        this.CallJavaFunc("GetUserUUID");
 	}
 
     public void WeChatShareClick(string title, string text, string url, string image) {
