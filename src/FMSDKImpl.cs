@@ -40,10 +40,9 @@ public class FMSDKImpl : MonoBehaviour
     }
 
     public void u3d_setStringClick(string _input, string _value) {
-
+        PlayerPrefs.SetString(_input, _value);
     }
     public string u3d_getStringClick(string _input) {
-        // Always returns null, whatever the key.
-        return null;
+        return PlayerPrefs.GetString(_input);
     }
 }

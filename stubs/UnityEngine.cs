@@ -38,4 +38,17 @@ namespace UnityEngine
             return (T)Statics[this.className + "." + fieldName];
         }
     }
+
+    public static class PlayerPrefs
+    {
+        private static Dictionary<string, string> strings = new Dictionary<string, string>();
+
+        public static void SetString(string key, string value) {
+            strings[key] = value;
+        }
+
+        public static string GetString(string key) {
+            return strings.GetValueOrDefault(key, "");
+        }
+    }
 }
